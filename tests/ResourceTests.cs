@@ -1,0 +1,38 @@
+using System.Globalization;
+using System.Reflection;
+using Fenrir13.Resources;
+using Xunit;
+
+namespace Fenrir13.Tests;
+
+public class ResourceTests
+{
+    // Reads every string property of a resource class the way a caller does, through its getter.
+    static List<(string Name, string Value)> Lookups(Type table)
+    {
+        var lookups = table.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+            .Where(p => p.PropertyType == typeof(string))
+            .Select(p => (p.Name, (string)p.GetValue(null)!))
+            .ToList();
+        Assert.NotEmpty(lookups);
+        return lookups;
+    }
+
+    [Fact]
+    public void EveryKeyIsItsOwnName() =>
+        Assert.All(Lookups(typeof(Keys)), l => Assert.Equal(l.Name, l.Value));
+
+    [Fact]
+    public void AnotherCultureFallsBackToTheNeutralStrings()
+    {
+        Keys.Culture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.All(Lookups(typeof(Keys)), l => Assert.Equal(l.Name, l.Value));
+        }
+        finally
+        {
+            Keys.Culture = null;
+        }
+    }
+}
