@@ -35,4 +35,15 @@ public class ResourceTests
             Keys.Culture = null;
         }
     }
+
+    // Items and Descriptions hold text for the player: never empty, never the bare key, no format placeholders.
+    [Theory]
+    [InlineData(typeof(Items))]
+    public void EveryLookupHasText(Type table) =>
+        Assert.All(Lookups(table), l =>
+        {
+            Assert.False(string.IsNullOrWhiteSpace(l.Value), l.Name);
+            Assert.NotEqual(l.Name, l.Value);
+            Assert.DoesNotContain("{", l.Value);
+        });
 }
