@@ -39,6 +39,7 @@ public class ResourceTests
     // Items and Descriptions hold text for the player: never empty, never the bare key, no format placeholders.
     [Theory]
     [InlineData(typeof(Items))]
+    [InlineData(typeof(Descriptions))]
     public void EveryLookupHasText(Type table) =>
         Assert.All(Lookups(table), l =>
         {
