@@ -28,7 +28,7 @@ public class ResourceTests
         Keys.Culture = new CultureInfo("de-DE");
         try
         {
-            Assert.All(Lookups(typeof(Keys)), l => Assert.Equal(l.Name, l.Value));
+            EveryKeyIsItsOwnName();
         }
         finally
         {
