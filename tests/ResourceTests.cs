@@ -47,4 +47,14 @@ public class ResourceTests
             Assert.NotEqual(l.Name, l.Value);
             Assert.DoesNotContain("{", l.Value);
         });
+
+    // The clues agree with the puzzles: the password hint's star is where the ship is flying,
+    // and the equipment box, for which there is no key, is opened by force.
+    [Fact]
+    public void CluesAgreeWithThePuzzles()
+    {
+        Assert.Contains($"course to {Items.PROXIMA_CENTAURI}", Descriptions.COMPUTER_TERMINAL_DISPLAY_REPORT_2);
+        Assert.Contains($"course to {Items.PROXIMA_CENTAURI}", Descriptions.LOCATION);
+        Assert.DoesNotContain("key", Descriptions.EQUIPMENT_BOX_CLOSED);
+    }
 }
