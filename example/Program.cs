@@ -9,7 +9,7 @@ Console.WriteLine($"Descriptions: {Descriptions.AIRLOCK_KEYPAD}");
 foreach (var name in args)
 {
     Console.WriteLine();
-    Console.WriteLine($"{name}");
+    Console.WriteLine(name);
     Console.WriteLine($"  Keys: {Keys.ResourceManager.GetString(name, Keys.Culture)}");
     Console.WriteLine($"  Items: {Items.ResourceManager.GetString(name, Items.Culture)}");
     Console.WriteLine($"  Descriptions: {Descriptions.ResourceManager.GetString(name, Descriptions.Culture)}");
